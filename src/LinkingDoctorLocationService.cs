@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using Talmevik.LinkingMedinetAdapterBusiness;
+using Talmevik.LinkingMedinetAdapterContracts.BusinessContracts;
+using Talmevik.LinkingMedinetAdapterContracts.DataContracts;
+using Talmevik.LinkingMedinetAdapterContracts.ServiceContracts;
+
+namespace Talmevik.LinkingMedinetAdapterService
+{
+    /// <summary>
+    /// Facade for doctor locations, with single and list updates and a link that always favours
+    /// Pracnet.
+    /// </summary>
+    public class LinkingDoctorLocationService : ILinkingDoctorLocationService
+    {
+        private readonly ILinkingDoctorLocationBusiness _LinkingDoctorLocationBusiness;
+
+        public LinkingDoctorLocationService()
+        {
+            _LinkingDoctorLocationBusiness = new LinkingDoctorLocationBusiness();
+        }
+
+        /// <summary>
+        /// Updates the doctor location information.
+        /// </summary>
+        /// <param name="doctorLocation">The doctor location.</param>
+        /// <returns></returns>
+        public bool UpdateDoctorLocationInfo(ILinkingDoctorLocation doctorLocation)
+        {
+            // Single-location overload; forwarded unchanged.
+            return _LinkingDoctorLocationBusiness.UpdateDoctorLocationInfo(doctorLocation);
+        }
+
+        /// <summary>
+        /// Updates the doctor location information.
+        /// </summary>
+        /// <param name="doctorLocations">The doctor locations.</param>
+        /// <returns></returns>
+        public bool UpdateDoctorLocationInfo(IList<ILinkingDoctorLocation> doctorLocations)
+        {
+            // List overload; the whole list is passed in one call, and empty or null lists are not
+            // checked here.
+            return _LinkingDoctorLocationBusiness.UpdateDoctorLocationInfo(doctorLocations);
+        }
+
+        /// <summary>
+        /// Links the doctor location information.
+        /// </summary>
+        /// <param name="pracnetObj">The Pracnet object.</param>
+        /// <param name="medinetObj">The Medinet object.</param>
+        /// <param name="replaceByPracnet">Not used; the Pracnet data always replaces the Medinet data.</param>
+        /// <returns></returns>
+        public bool LinkDoctorLocationInfo(ILinkingDoctorLocation pracnetObj, ILinkingDoctorLocation medinetObj, bool replaceByPracnet = true)
+        {
+            // Passes a literal true, ignoring the caller's flag, so Pracnet data always replaces
+            // Medinet data here even when false is supplied.
+            return _LinkingDoctorLocationBusiness.LinkDoctorLocationInfo(pracnetObj, medinetObj, true);
+        }
+    }
+}
