@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Talmevik.LinkingMedinetAdapterBusiness;
 using Talmevik.LinkingMedinetAdapterContracts.BusinessContracts;
 using Talmevik.LinkingMedinetAdapterContracts.DataContracts;
+using Talmevik.LinkingMedinetAdapterContracts.ServiceContracts;
 
 namespace Talmevik.LinkingMedinetAdapterService
 {

@@ -7,8 +7,8 @@ using Talmevik.LinkingMedinetAdapterContracts.ServiceContracts;
 namespace Talmevik.LinkingMedinetAdapterService
 {
     /// <summary>
-    /// Facade for doctor locations, with single and list updates and a link that always favours
-    /// Pracnet.
+    /// Facade for doctor locations, with single and list updates and a link that favours Pracnet
+    /// by default.
     /// </summary>
     public class LinkingDoctorLocationService : ILinkingDoctorLocationService
     {
@@ -47,13 +47,13 @@ namespace Talmevik.LinkingMedinetAdapterService
         /// </summary>
         /// <param name="pracnetObj">The Pracnet object.</param>
         /// <param name="medinetObj">The Medinet object.</param>
-        /// <param name="replaceByPracnet">Not used; the Pracnet data always replaces the Medinet data.</param>
+        /// <param name="replaceByPracnet">if set to <c>true</c> [replace by pracnet].</param>
         /// <returns></returns>
         public bool LinkDoctorLocationInfo(ILinkingDoctorLocation pracnetObj, ILinkingDoctorLocation medinetObj, bool replaceByPracnet = true)
         {
-            // Passes a literal true, ignoring the caller's flag, so Pracnet data always replaces
-            // Medinet data here even when false is supplied.
-            return _LinkingDoctorLocationBusiness.LinkDoctorLocationInfo(pracnetObj, medinetObj, true);
+            // The flag defaults to true, so callers that omit it get Pracnet replacement, but an
+            // explicit false is honoured.
+            return _LinkingDoctorLocationBusiness.LinkDoctorLocationInfo(pracnetObj, medinetObj, replaceByPracnet);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         public bool LinkPatientRelationshipInfo(ILinkingPatientRelationship pracnetObj, ILinkingPatientRelationship medinetObj, bool replaceByPracnet = true)
         {
             // The flag defaults to true, so callers that omit it get Pracnet replacement, but an
-            // explicit false is still honoured, unlike the doctor location service.
+            // explicit false is still honoured, as in the doctor location service.
             return _linkingPatientRelationshipBusiness.LinkPatientRelationshipInfo(pracnetObj, medinetObj, replaceByPracnet);
         }
     }

@@ -37,8 +37,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         /// <returns></returns>
         public bool LinkVaccineCodeInfo(ILinkingVaccineCode pracnetObj, ILinkingVaccineCode medinetObj, bool replaceByPracnet)
         {
-            // The replace flag is forwarded as given, unlike the doctor location service, which
-            // always passes true.
+            // The replace flag is forwarded as given, so the caller decides which record wins.
             return _linkingVaccineCodeBusiness.LinkVaccineCodeInfo(pracnetObj, medinetObj, replaceByPracnet);
         }
     }

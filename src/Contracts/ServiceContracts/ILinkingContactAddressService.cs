@@ -1,0 +1,12 @@
+using Talmevik.LinkingMedinetAdapterContracts.DataContracts;
+
+namespace Talmevik.LinkingMedinetAdapterContracts.ServiceContracts
+{
+    /// <summary>
+    /// Contract of the contact address service.
+    /// </summary>
+    public interface ILinkingContactAddressService
+    {
+        bool UpdateContactAddressInfo(ILinkingContactAddress contactAddress);
+    }
+}
