@@ -3,7 +3,7 @@ using Talmevik.LinkingMedinetAdapterContracts.BusinessContracts;
 namespace Talmevik.LinkingMedinetAdapterBusiness
 {
     /// <summary>
-    /// Sends Pracnet's the LifeCard configuration to Medinet.
+    /// Sends Pracnet's LifeCard configuration to Medinet.
     /// </summary>
     public class LinkingLifeCardConfigurationBusiness : ILinkingLifeCardConfigurationBusiness
     {

@@ -3,7 +3,7 @@ using Talmevik.LinkingMedinetAdapterContracts.BusinessContracts;
 namespace Talmevik.LinkingMedinetAdapterBusiness
 {
     /// <summary>
-    /// Sends Pracnet's the patient portal configuration to Medinet.
+    /// Sends Pracnet's patient portal configuration to Medinet.
     /// </summary>
     public class LinkingPatientPortalConfigurationBusiness : ILinkingPatientPortalConfigurationBusiness
     {
