@@ -12,11 +12,11 @@ namespace Talmevik.LinkingMedinetAdapterService
     /// </summary>
     public class LinkingDoctorLocationService : ILinkingDoctorLocationService
     {
-        private readonly ILinkingDoctorLocationBusiness _LinkingDoctorLocationBusiness;
+        private readonly ILinkingDoctorLocationBusiness _linkingDoctorLocationBusiness;
 
         public LinkingDoctorLocationService()
         {
-            _LinkingDoctorLocationBusiness = new LinkingDoctorLocationBusiness();
+            _linkingDoctorLocationBusiness = new LinkingDoctorLocationBusiness();
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         public bool UpdateDoctorLocationInfo(ILinkingDoctorLocation doctorLocation)
         {
             // Single-location overload; forwarded unchanged.
-            return _LinkingDoctorLocationBusiness.UpdateDoctorLocationInfo(doctorLocation);
+            return _linkingDoctorLocationBusiness.UpdateDoctorLocationInfo(doctorLocation);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         {
             // List overload; the whole list is passed in one call, and empty or null lists are not
             // checked here.
-            return _LinkingDoctorLocationBusiness.UpdateDoctorLocationInfo(doctorLocations);
+            return _linkingDoctorLocationBusiness.UpdateDoctorLocationInfo(doctorLocations);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         {
             // The flag defaults to true, so callers that omit it get Pracnet replacement, but an
             // explicit false is honoured.
-            return _LinkingDoctorLocationBusiness.LinkDoctorLocationInfo(pracnetObj, medinetObj, replaceByPracnet);
+            return _linkingDoctorLocationBusiness.LinkDoctorLocationInfo(pracnetObj, medinetObj, replaceByPracnet);
         }
     }
 }

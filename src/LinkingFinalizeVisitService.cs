@@ -11,7 +11,7 @@ namespace Talmevik.LinkingMedinetAdapterService
     /// </summary>
     public class LinkingFinalizeVisitService : ILinkingFinalizeVisitService
     {
-        private readonly ILinkingFinalizeVisitBusiness _linkingLinkingFinalizeVisitBusiness;
+        private readonly ILinkingFinalizeVisitBusiness _linkingFinalizeVisitBusiness;
 
         /// <summary>
         /// The business object is created directly rather than injected, so each service instance
@@ -19,7 +19,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         /// </summary>
         public LinkingFinalizeVisitService()
         {
-            _linkingLinkingFinalizeVisitBusiness = new LinkingFinalizeVisitBusiness();
+            _linkingFinalizeVisitBusiness = new LinkingFinalizeVisitBusiness();
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         {
             // Nullable account type and linked GUIDs are passed through unchanged; null handling
             // is left to the business layer.
-            return _linkingLinkingFinalizeVisitBusiness.UpdateFinalizeVisitInfo(addedItems, accountTypeGuid, comment, medinetPatientGuid, linkedCreatedGUID);
+            return _linkingFinalizeVisitBusiness.UpdateFinalizeVisitInfo(addedItems, accountTypeGuid, comment, medinetPatientGuid, linkedCreatedGUID);
         }
     }
 }

@@ -10,11 +10,11 @@ namespace Talmevik.LinkingMedinetAdapterService
     /// </summary>
     public class LinkingLetterHeadService : ILinkingLetterHeadService
     {
-        private readonly ILinkingLetterHeadBusiness _linkingLinkingLetterHeadBusiness;
+        private readonly ILinkingLetterHeadBusiness _linkingLetterHeadBusiness;
 
         public LinkingLetterHeadService()
         {
-            _linkingLinkingLetterHeadBusiness = new LinkingLetterHeadBusiness();
+            _linkingLetterHeadBusiness = new LinkingLetterHeadBusiness();
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         public bool UpdateLetterHeadInfo(ILinkingLetterHead letterHead)
         {
             // Forwarded unchanged with no null check.
-            return _linkingLinkingLetterHeadBusiness.UpdateLetterHeadInfo(letterHead);
+            return _linkingLetterHeadBusiness.UpdateLetterHeadInfo(letterHead);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         {
             // The replace flag is forwarded as given, so the caller chooses which side's
             // letterhead is kept.
-            return _linkingLinkingLetterHeadBusiness.LinkLetterHeadInfo(pracnetObj, medinetObj, replaceByPracnet);
+            return _linkingLetterHeadBusiness.LinkLetterHeadInfo(pracnetObj, medinetObj, replaceByPracnet);
         }
     }
 }

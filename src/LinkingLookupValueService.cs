@@ -10,11 +10,11 @@ namespace Talmevik.LinkingMedinetAdapterService
     /// </summary>
     public class LinkingLookupValueService : ILinkingLookupValueService
     {
-        private readonly ILinkingLookupValueBusiness _linkingLinkingLookupValueBusiness;
+        private readonly ILinkingLookupValueBusiness _linkingLookupValueBusiness;
 
         public LinkingLookupValueService()
         {
-            _linkingLinkingLookupValueBusiness = new LinkingLookupValueBusiness();
+            _linkingLookupValueBusiness = new LinkingLookupValueBusiness();
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Talmevik.LinkingMedinetAdapterService
         public bool UpdateLookupValueInfo(ILinkingLookupValue lookupValue)
         {
             // Forwarded unchanged to the business layer with no null check.
-            return _linkingLinkingLookupValueBusiness.UpdateLookupValueInfo(lookupValue);
+            return _linkingLookupValueBusiness.UpdateLookupValueInfo(lookupValue);
         }
     }
 }
