@@ -25,12 +25,11 @@ namespace Talmevik.LinkingMedinetAdapterService
         public bool UpdatePatientInfo(ILinkingPatient patient)
         {
             // The patient is mutated here: its link code becomes "U" when a link already exists
-            // for its linked contact GUID, and "A" otherwise. This requires the patient to be
-            // castable to ILinkingContact, or the cast throws.
-            if (_linkingPatientBusiness.CheckLinkPatientExist(((ILinkingContact)patient).LinkedContactGUID))
-                ((ILinkingContact)patient).LinkCode = "U";
+            // for its linked contact GUID, and "A" otherwise.
+            if (_linkingPatientBusiness.CheckLinkPatientExist(patient.LinkedContactGUID))
+                patient.LinkCode = "U";
             else
-                ((ILinkingContact)patient).LinkCode = "A";
+                patient.LinkCode = "A";
 
             // This call must stay after the link code is set, because the business update receives
             // the mutated patient.
